@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using UnityEngine;
 
-// Plays the engine's part: a block sliding left, and a marker tracing it.
+// Plays the engine for a block and a marker tracing it.
 public static class Engine {
 	// Sends a message to each script, as Unity does; a script without that method is skipped.
 	public static void send_message (string message, params MonoBehaviour[] scripts) {

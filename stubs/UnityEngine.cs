@@ -13,7 +13,6 @@ public struct Vector3 {
 
 public class Transform {
 	public Vector3 position, eulerAngles;
-	// No parents here, so parent space is world space.
 	public Vector3 localPosition { get => position; set => position = value; }
 	public static implicit operator bool (Transform t) => t is not null;
 }
