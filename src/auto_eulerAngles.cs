@@ -21,6 +21,8 @@ public class auto_eulerAngles : UnityEngine.MonoBehaviour
 
     void Update()
     {
+        auto_set_eulerAngles(use_type_euler);
+        auto_set_position(use_type_position);
     }
 
 /// <summary>
