@@ -1,11 +1,11 @@
 using UnityEngine;
 
-public class auto_eulerAngles : UnityEngine.MonoBehaviour
+public class auto_eulerAngles : MonoBehaviour
 {
     [HideInInspector]
-    public UnityEngine.Transform myTransform;
-    public UnityEngine.Transform target;
-    public UnityEngine.Transform trace_obj;//指定這個目標插件目標物
+    public Transform myTransform;
+    public Transform target;
+    public Transform trace_obj;//指定這個目標插件目標物
 
     public int use_type_euler = 1; //用 eulerAngles 設定的類型 1= 貼在planeObj 上
     public int use_type_position = 1;//用 position 的類型 1= 貼在planeObj 上
