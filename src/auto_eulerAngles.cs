@@ -32,7 +32,7 @@ void LateUpdate()
 	{
 		if (target)
 		{
-			transform.position = target.position + new Vector3(0,0,0);
+			transform.position = target.position;
          // Only the Y turn comes from the target; X and Z keep this object's own tilt.
          transform.eulerAngles = new Vector3(myTransform.eulerAngles.x,target.eulerAngles.y,myTransform.eulerAngles.z);
 		}
